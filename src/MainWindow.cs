@@ -1,0 +1,25 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+using System.Globalization;
+using WPFLocalizeExtension.Engine;
+
+namespace EvdaLin
+{
+    public partial class MainWindow : System.Windows.Window
+    {
+        public MainWindow()
+        {
+            this.InitializeComponent();
+            this.Loaded += new System.Windows.RoutedEventHandler(this.MainWindow_Loaded);
+        }
+
+        private void MainWindow_Loaded(object sender, System.Windows.RoutedEventArgs e)
+        {
+            // Must precede the Culture assignment so it also switches the thread culture.
+            LocalizeDictionary.Instance.SetCurrentThreadCulture = true;
+            // Interface language follows the user's system UI culture.
+            LocalizeDictionary.Instance.Culture = new CultureInfo(CultureInfo.CurrentUICulture.Name);
+        }
+    }
+}
