@@ -11,7 +11,7 @@ namespace EvdaLin
         public MainWindow()
         {
             this.InitializeComponent();
-            this.Loaded += new System.Windows.RoutedEventHandler(this.MainWindow_Loaded);
+            this.Loaded += this.MainWindow_Loaded;
         }
 
         private void MainWindow_Loaded(object sender, System.Windows.RoutedEventArgs e)
