@@ -4,7 +4,7 @@ using System.Windows.Media.Animation;
 
 namespace EvdaLin
 {
-    public partial class App : System.Windows.Application
+    public partial class App : Application
     {
     }
 }

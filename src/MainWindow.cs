@@ -6,7 +6,7 @@ using WPFLocalizeExtension.Engine;
 
 namespace EvdaLin
 {
-    public partial class MainWindow : System.Windows.Window
+    public partial class MainWindow : Window
     {
         public MainWindow()
         {
@@ -14,7 +14,7 @@ namespace EvdaLin
             this.Loaded += this.MainWindow_Loaded;
         }
 
-        private void MainWindow_Loaded(object sender, System.Windows.RoutedEventArgs e)
+        private void MainWindow_Loaded(object sender, RoutedEventArgs e)
         {
             // Must precede the Culture assignment so it also switches the thread culture.
             LocalizeDictionary.Instance.SetCurrentThreadCulture = true;
